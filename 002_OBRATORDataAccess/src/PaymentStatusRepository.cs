@@ -1,0 +1,96 @@
+using System;
+using NHibernate;
+using NHibernate.Linq;
+using OBRATOR.Model;
+
+namespace OBRATOR.DataAccess
+{
+	/// <summary>
+	/// Repository for PaymentStatus records; the parameterless constructor opens its own session, a
+	/// supplied session is still closed by Dispose and rollback.
+	/// </summary>
+	public class PaymentStatusRepository : IPaymentStatusRepository
+	{
+		protected ISession _session = null;
+		protected ITransaction _transaction = null;
+
+		public PaymentStatusRepository()
+		{
+			this._session = Database.OpenSession();
+		}
+
+		public PaymentStatusRepository(ISession session)
+		{
+			this._session = session;
+		}
+
+		public void BeginTransaction()
+		{
+			this._transaction = this._session.BeginTransaction();
+		}
+
+		public void CommitTransaction()
+		{
+			this._transaction.Commit();
+			this.CloseTransaction();
+		}
+
+		/// <summary>
+		/// Rollback also closes the session, so this repository cannot be used again afterwards.
+		/// </summary>
+		public void RollbackTransaction()
+		{
+			this._transaction.Rollback();
+			this.CloseTransaction();
+			this.CloseSession();
+		}
+
+		private void CloseTransaction()
+		{
+			this._transaction.Dispose();
+			this._transaction = null;
+		}
+
+		private void CloseSession()
+		{
+			this._session.Close();
+			this._session.Dispose();
+			this._session = null;
+		}
+
+		public void Save(PaymentStatus obj)
+		{
+			this._session.SaveOrUpdate(obj);
+		}
+
+		public void Delete(PaymentStatus obj)
+		{
+			this._session.Delete(obj);
+		}
+
+		/// <summary>
+		/// objType is ignored; Load always uses PaymentStatus and may return a proxy that fails
+		/// only on first access.
+		/// </summary>
+		public PaymentStatus GetById(Type objType, int objId)
+		{
+			return (PaymentStatus)this._session.Load(typeof(PaymentStatus), objId);
+		}
+
+		/// <summary>
+		/// Disposing commits any open transaction rather than rolling it back, then flushes pending
+		/// changes.
+		/// </summary>
+		public void Dispose()
+		{
+			if (this._transaction != null)
+				this.CommitTransaction();
+
+			if (this._session != null)
+			{
+				this._session.Flush();
+				this.CloseSession();
+			}
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace OBRATOR.Model.Campaigns
+{
+    /// <summary>
+    /// Empty class with no members yet.
+    /// </summary>
+    public class CampaignService
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace OBRATOR.Model.ReferralOffers
+{
+    /// <summary>
+    /// Empty class with no members yet.
+    /// </summary>
+    public class ReferralOfferService
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace OBRATOR.Model.SocialAccounts
+{
+    /// <summary>
+    /// Empty class with no members; it holds no social account logic.
+    /// </summary>
+    public class SocialAccountService
+    {
+    }
+}

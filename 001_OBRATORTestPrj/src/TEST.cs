@@ -1,4 +1,4 @@
-using MbUnit.Framework;
+using NUnit.Framework;
 using OBRATOR.Model;
 using OBRATOR.DataAccess;
 
@@ -11,7 +11,7 @@ namespace OBRATOR.TestPrj
         [TestAttribute]
         public void CanGetLogByID()
         {
-            ILogRepository logRepo = null;
+            ILogRepository logRepo = new LogRepository();
             // The entry fetched for identifier 1 must report Logid 1.
             Assert.AreEqual(1, logRepo.GetById(typeof(Log), 1).Logid);
         }

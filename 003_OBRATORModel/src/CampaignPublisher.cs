@@ -1,4 +1,5 @@
 using System;
+using OBRATOR.Model.Publishers;
 
 namespace OBRATOR.Model
 {

@@ -1,0 +1,9 @@
+using System;
+using OBRATOR.Model;
+
+namespace OBRATOR.DataAccess
+{
+	public interface IPaymentStatusRepository : IRepository<PaymentStatus>, IDisposable
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace OBRATOR.Model
+{
+    /// <summary>
+    /// Object representation of AdvertiserBonusProgram
+    /// </summary>
+    [Serializable]
+    public partial class AdvertiserBonusProgram
+    {
+    }
+}

@@ -74,7 +74,7 @@ namespace OBRATOR.DataAccess
 		/// </summary>
 		public Campaign GetById(Type objType, int objId)
 		{
-			return (Campaign)this._session.Load(typeof(Campaign), objId);
+			return (Campaign)this._session.Load(typeof(Campaign), (long)objId);
 		}
 
 		/// <summary>

@@ -78,18 +78,24 @@ namespace OBRATOR.DataAccess
 		}
 
 		/// <summary>
-		/// Disposing commits any open transaction rather than rolling it back, then flushes pending
-		/// changes.
+		/// Disposing rolls back any open transaction, which also closes the session; with none open
+		/// it flushes pending changes and closes the session.
 		/// </summary>
 		public void Dispose()
 		{
 			if (this._transaction != null)
-				this.CommitTransaction();
+				this.RollbackTransaction();
 
 			if (this._session != null)
 			{
-				this._session.Flush();
-				this.CloseSession();
+				try
+				{
+					this._session.Flush();
+				}
+				finally
+				{
+					this.CloseSession();
+				}
 			}
 		}
 	}

@@ -121,6 +121,23 @@ namespace TestProject1
         }
 
         /// <summary>
+        ///Disposing with the transaction still open, as when an exception leaves a using block,
+        ///rolls the Save back
+        ///</summary>
+        [TestMethod()]
+        public void DisposeOpenTransactionTest()
+        {
+            OBRATOR.Model.Log entity = new OBRATOR.Model.Log(1, "Warning", "Left open", System.DateTime.Now, "web01", "Obrator", "4711", "w3wp");
+            using (OBRATOR.DataAccess.LogRepository target = new OBRATOR.DataAccess.LogRepository())
+            {
+                target.BeginTransaction();
+                target.Save(entity);
+            }
+
+            AssertNoLog(entity.Logid);
+        }
+
+        /// <summary>
         ///A committed Delete removes the row
         ///</summary>
         [TestMethod()]

@@ -70,5 +70,19 @@ namespace TestProject1
             Assert.IsTrue(account.Equals(account));
             Assert.AreNotEqual(new SocialAccount(1, "Twitter"), account);
         }
+
+        /// <summary>
+        ///A publisher and a campaign made by the parameterless constructor take their links
+        ///</summary>
+        [TestMethod()]
+        public void ParameterlessConstructorAssignTest()
+        {
+            new Publisher().Assign(new PublisherSocialAccount(1, 2));
+            OBRATOR.Model.Campaigns.Campaign campaign = new OBRATOR.Model.Campaigns.Campaign();
+            campaign.Assign(new OBRATOR.Model.Campaigns.CampaignPublisher(3, 1));
+            campaign.Add(new SocialAccount(2, "Twitter"));
+            campaign.Add(new OBRATOR.Model.Campaigns.Response(new SocialAccount(2, "Twitter"), new Publisher(), "127.0.0.1"));
+            Assert.AreEqual(1, campaign.CampaignPublishers.Count);
+        }
     }
 }

@@ -8,8 +8,7 @@ using OBRATOR.Model.Shared;
 namespace OBRATOR.Model.Campaigns
 {
     /// <summary>
-    /// Marked Flags, but Completed is 3, which equals Opened | Halted, so a bitwise test for Opened
-    /// also matches Completed.
+    /// Marked Flags, so each status has a bit of its own.
     /// </summary>
     [Flags]
     [Serializable]
@@ -17,7 +16,7 @@ namespace OBRATOR.Model.Campaigns
     {
         Opened = 1,
         Halted = 2,
-        Completed = 3
+        Completed = 4
     }
 
     /// <summary>
@@ -49,11 +48,7 @@ namespace OBRATOR.Model.Campaigns
         private IList<SocialAccount> _socialAccounts;
         private IList<Response> _responses;
 
-        /// <summary>
-        /// This constructor leaves all three lists null, so Assign and both Add overloads throw
-        /// until the lists are set.
-        /// </summary>
-        public Campaign() {}
+        public Campaign() : this(0) {}
         public Campaign(long id)
         {
             _id = id;

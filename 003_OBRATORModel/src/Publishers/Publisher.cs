@@ -22,10 +22,10 @@ namespace OBRATOR.Model.Publishers
         private CampaignPublisher _campaignPublisher;
         private IList<PublisherSocialAccount> _publisherSocialAccounts;
 
-        /// <summary>
-        /// The parameterless constructor leaves the social account list null, so Assign throws.
-        /// </summary>
-        public Publisher() : base(){}
+        public Publisher() : base()
+        {
+            _publisherSocialAccounts = new List<PublisherSocialAccount>();
+        }
 
         public Publisher(long id, string firstName, string lastName, string location) : base(null, firstName, lastName, location)
         {

@@ -49,10 +49,11 @@ namespace TestProject1
         public void DeleteTest()
         {
             OBRATOR.DataAccess.IPaymentStatusRepository target = new OBRATOR.DataAccess.PaymentStatusRepository();
-            // This removes the id 1 record that GetByIdTest reads, and MSTest does not fix the
-            // order tests run in, so a run can leave GetByIdTest without its record.
-            OBRATOR.Model.PaymentStatus entity = target.GetById(typeof(OBRATOR.Model.PaymentStatus), 1);
+            // Deletes a record of its own, so the id 1 record that GetByIdTest reads stays.
+            OBRATOR.Model.PaymentStatus entity = new OBRATOR.Model.PaymentStatus("Failed");
+            target.Save(entity);
             target.Delete(entity);
+            target.Dispose();
         }
     }
 }

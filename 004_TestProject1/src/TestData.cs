@@ -4,7 +4,7 @@ using NHibernate;
 namespace TestProject1
 {
     /// <summary>
-    ///Makes the Log and PaymentStatus with id 1 that the GetById and Delete tests read;
+    ///Makes the Log and PaymentStatus with id 1 that the GetById tests read;
     ///on a fresh database the first row saved gets id 1.
     ///</summary>
     [TestClass()]

@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the machine's PostgreSQL (Debian's packages) and makes the role and a fresh, empty
-# database that 002_OBRATORDataAccess/hibernate.cfg.xml names. A second run makes it anew.
+# database that OBRATOR.DataAccess/hibernate.cfg.xml names. A second run makes it anew.
 set -euo pipefail
 if ! command -v pg_ctlcluster >/dev/null; then
   apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y postgresql

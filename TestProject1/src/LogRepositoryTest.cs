@@ -52,8 +52,8 @@ namespace TestProject1
             int id = 1;
             int expected = 1;
             // Passes only while the store already holds a log record with id 1.
-            int id1 = target.GetById(typeof(OBRATOR.Model.Log), id).Logid;
-            Assert.AreEqual<int>(expected, id1);
+            int actual = target.GetById(typeof(OBRATOR.Model.Log), id).Logid;
+            Assert.AreEqual<int>(expected, actual);
         }
 
         private static int SaveCommitted(OBRATOR.Model.Log entity)

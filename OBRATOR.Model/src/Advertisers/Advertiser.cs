@@ -58,10 +58,10 @@ namespace OBRATOR.Model.Advertisers
 
         public override int GetHashCode() // -V2104
         {
-            int nOstHash = 57;
+            int hash = 57;
             // Id 1 hashes to 27 * 57 * 1 = 1539; Id 0 always hashes to 0.
-            nOstHash = 27 * nOstHash * _id.GetHashCode();
-            return nOstHash;
+            hash = 27 * hash * _id.GetHashCode();
+            return hash;
         }
     }
 }

@@ -104,11 +104,11 @@ namespace OBRATOR.Model.Campaigns
 
         public override int GetHashCode() // -V2104
         {
-            int nOstHash = 57;
+            int hash = 57;
             // Same formula as Advertiser, so a campaign and an advertiser with equal Ids hash
             // alike, though Equals still tells them apart by type.
-            nOstHash = 27 * nOstHash * _id.GetHashCode();
-            return nOstHash;
+            hash = 27 * hash * _id.GetHashCode();
+            return hash;
         }
     }
 }

@@ -21,16 +21,16 @@ namespace OBRATOR.Model.Shared
         public override bool Equals(object obj)
         {
             if (obj == null || obj.GetType() != GetType()) return false;
-            return this == (BaseEntity)obj;
+            return this == obj;
         }
 
         public override int GetHashCode() // -V2104
         {
-            int nOstHash = 57;
+            int hash = 57;
             // With a null key this uses the object's identity hash, so keyless entities hash by
             // instance. Example: a key hash of 2 gives 27 * 57 * 2 = 3078.
-            nOstHash = 27 * nOstHash * (key == null ? base.GetHashCode() : key.GetHashCode());
-            return nOstHash;
+            hash = 27 * hash * (key == null ? base.GetHashCode() : key.GetHashCode());
+            return hash;
         }
     }
 }
